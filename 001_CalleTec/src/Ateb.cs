@@ -1,0 +1,107 @@
+using System;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Reflection;
+using System.IO;
+using ZensaVex.Utilerias;
+using ZensaVex.Empresa;
+using ZensaVex.Pac;
+using System.Runtime.InteropServices;
+
+namespace CalleTec
+{
+
+    /// <summary>
+    /// COM clients reach this class only through Iateb, because ClassInterfaceType.None generates
+    /// no class interface of its own.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ateb : Iateb
+    {
+
+        // Ateb
+        public string Timbrar(string ComprobanteXml, string usrPac, string passPac)
+        {
+            // The XML is always written to tmp.xml beside the assembly, so every call reuses one
+            // path and concurrent calls share that file.
+            string fileName = ZensaVex.Utilerias.Herramientas.Xml2Archivo(ComprobanteXml, Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\tmp.xml");
+            // The path returned by the stamping call replaces the temp path, so the caller
+            // receives the name of the stamped file.
+            fileName = Ateb.TimbrarFactura(fileName, true, usrPac, passPac);
+            return fileName;
+        }
+
+        public string TimbrarArchivo(string fileName, string usrPac, string passPac)
+        {
+            fileName = Ateb.TimbrarFactura(fileName, true, usrPac, passPac);
+            return fileName;
+        }
+
+        /// <summary>
+        /// Stamps the file, then parses the file at the path the caller passed into a Comprobante.
+        /// </summary>
+        public Comprobante TimbrarArchivo2Comprobante(string fileName, string usrPac, string passPac)
+        {
+            string fileName2 = TimbrarArchivo(fileName, usrPac, passPac);
+            var h = new Herramientas();
+            return h.Archivo2Comprobante(fileName);
+        }
+
+        /// <summary>
+        /// The five stamp fields are copied into the COM-visible TimbreFiscalDigital, so COM
+        /// callers never receive the library type.
+        /// </summary>
+        public TimbreFiscalDigital TimbrarArchivo2Timbre(string fileName, string usrPac, string passPac)
+        {
+            string fileName2 = TimbrarArchivo(fileName, usrPac, passPac);
+            var tm2 = new TimbreFiscalDigital();
+            ZensaVex.Factura.Cfdi.TimbreFiscalDigital tm = ZensaVex.Utilerias.Herramientas.Archivo2Timbre(fileName);
+            tm2.FechaTimbrado = tm.FechaTimbrado;
+            tm2.noCertificadoSAT = tm.noCertificadoSAT;
+            tm2.selloCFD = tm.selloCFD;
+            tm2.UUID = tm.UUID;
+            tm2.selloSAT = tm.selloSAT;
+            tm = null;
+
+            return tm2;
+        }
+
+        /// <summary>
+        /// Any failure is rethrown as a plain Exception that carries only the message. The original
+        /// exception type and stack trace are not kept.
+        /// </summary>
+        public string CancelarComprobante(string filename, string FileCertificado, string FileKey, string contrasenia, string usrPac, string passPac)
+        {
+            try
+            {
+                var emp = new CertificadoSelloDigital(FileCertificado, FileKey, contrasenia);
+                return Ateb.CancelarFactura(filename, emp, usrPac, passPac);
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+
+
+        }
+
+        /// <summary>
+        /// Same as CancelarComprobante, but the certificate and key are both taken from one PFX
+        /// file protected by contrasenia.
+        /// </summary>
+        public string CancelarComprobantePfx(string filename, string FileCertificadopfx, string contrasenia, string usrPac, string passPac)
+        {
+            try
+            {
+                var emp = new CertificadoSelloDigital(FileCertificadopfx, contrasenia);
+                return Ateb.CancelarFactura(filename, emp, usrPac, passPac);
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+
+
+        }
+    }
+}

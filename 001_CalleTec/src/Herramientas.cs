@@ -1,0 +1,137 @@
+using Microsoft.VisualBasic;
+using ZensaVex.Factura.Cfdi;
+using ZensaVex.Utilerias;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace CalleTec
+{
+    /// <summary>
+    /// Exposed to COM only through IHerramientas; no class interface is generated, so COM clients
+    /// see just that interface's members.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    public class Herramientas : IHerramientas
+    {
+        public string CBB2String(string ImagenPath)
+        {
+            string CBB2String = default(string);
+            CBB2String = ZensaVex.Utilerias.Herramientas.CBB2String(ImagenPath);
+            return CBB2String;
+        }
+
+        /// <summary>
+        /// Serializes the invoice to a file named "tmp" in the current working directory, then
+        /// reloads it, so concurrent calls in one directory overwrite each other's file.
+        /// </summary>
+        public string GeneraXml(Comprobante factura)
+        {
+            string GeneraXml = default(string);
+            XmlDocument xmldocument = new XmlDocument();
+            XmlSerializer serializer = null;
+            XmlAttribute xsi = null;
+            serializer = new XmlSerializer(typeof(Comprobante));
+            // The file is overwritten on every call and is left behind afterwards.
+            using (StreamWriter writer = new StreamWriter("tmp"))
+            {
+                serializer.Serialize(writer, factura);
+                writer.Close();
+            }
+            xmldocument.Load("tmp");
+            // This attribute is created but never attached to any node, so the returned XML does
+            // not carry it.
+            xsi = xmldocument.CreateAttribute("xsi", "schemaLocation", "http://www.w3.org/2001/XMLSchema-instance");
+            xsi.Value = "http://www.sat.gob.mx/cfd/3 http://www.sat.gob.mx/sitio_internet/cfd/3/cfdv3.xsd";
+            // InnerXml of the document includes the XML declaration written by the serializer.
+            GeneraXml = xmldocument.InnerXml;
+            return GeneraXml;
+        }
+
+        /// <summary>
+        /// Opens the file for reading only with FileMode.Open, so a missing file throws rather than
+        /// creating one.
+        /// </summary>
+        public Comprobante Archivo2Comprobante(string fileName)
+        {
+            Comprobante Archivo2Comprobante = default(Comprobante);
+            XmlSerializer serializer = null;
+            serializer = new XmlSerializer(typeof(Comprobante));
+            using (FileStream stream = new FileStream(fileName, FileMode.Open))
+            {
+                Archivo2Comprobante = (Comprobante)serializer.Deserialize(stream);
+                stream.Close();
+            }
+
+            return Archivo2Comprobante;
+        }
+
+        /// <summary>
+        /// Reads the same file twice, once for the stamp and once for the invoice, and writes the
+        /// QR image beside it named after the stamp UUID.
+        /// </summary>
+        public string CodigoQr(string fileName)
+        {
+            string CodigoQr = default(string);
+            ZensaVex.Factura.Cfdi.TimbreFiscalDigital timbre = null;
+            Comprobante factura = null;
+            string destino = null;
+            timbre = ZensaVex.Utilerias.Herramientas.Archivo2Timbre(fileName);
+            factura = Archivo2Comprobante(fileName);
+            // Example: "C:\cfdi\a.xml" with UUID X gives "C:\cfdi\X.png"; a file without a stamp
+            // fails here on a null timbre.
+            destino = System.IO.Path.GetDirectoryName(fileName) + @"\" + timbre.UUID + ".png";
+            // total is converted with the Visual Basic conversion, so its text follows that
+            // conversion's formatting rather than a fixed number of decimals.
+            CodigoQr = "re=" + factura.Emisor.rfc + "&rr=" + factura.Receptor.rfc + "&tt=" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(factura.total) + "&id=" + timbre.UUID;
+            ZensaVex.Utilerias.Herramientas.String2CBB(CodigoQr, destino);
+            // Returns the image path, not the QR text.
+            return destino;
+        }
+
+        public string CCCD(string fileName)
+        {
+            string CCCD = default(string);
+            CCCD = ZensaVex.Utilerias.Herramientas.CCCD(fileName);
+            return CCCD;
+        }
+
+        /// <summary>
+        /// Copies the stamp into this assembly's TimbreFiscalDigital type so COM clients get a type
+        /// it exposes; version is not copied and stays unset.
+        /// </summary>
+        public TimbreFiscalDigital Xml2Timbre(string fileName)
+        {
+            TimbreFiscalDigital Xml2Timbre = default(TimbreFiscalDigital);
+            ZensaVex.Factura.Cfdi.TimbreFiscalDigital tmp = null;
+            Xml2Timbre = new TimbreFiscalDigital();
+            tmp = ZensaVex.Utilerias.Herramientas.Archivo2Timbre(fileName);
+            Xml2Timbre.FechaTimbrado = tmp.FechaTimbrado;
+            Xml2Timbre.noCertificadoSAT = tmp.noCertificadoSAT;
+            Xml2Timbre.selloCFD = tmp.selloCFD;
+            Xml2Timbre.UUID = tmp.UUID;
+            Xml2Timbre.selloSAT = tmp.selloSAT;
+            tmp = null;
+            return Xml2Timbre;
+        }
+
+        public void CFDI2Previo(string fileName, string pathLogo, string funciones)
+        {
+            ZensaVex.Utilerias.Herramientas.CFDI2Previo(fileName, pathLogo, funciones);
+        }
+
+        public object CFDI2PDF(string fileName, string pathLogo, string funciones)
+        {
+            object CFDI2PDF = default(object);
+            CFDI2PDF = ZensaVex.Utilerias.Herramientas.CFDI2PDF(fileName, pathLogo, funciones);
+            return CFDI2PDF;
+        }
+
+        public void CFDI2Print(string fileName, string pathLogo, string funciones)
+        {
+            ZensaVex.Utilerias.Herramientas.CFDI2Print(fileName, pathLogo, funciones);
+        }
+    }
+
+}
