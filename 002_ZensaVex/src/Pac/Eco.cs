@@ -98,11 +98,11 @@ namespace ZensaVex.Pac
                     return Herramientas.Xml2Comprobante(comp.DatosXML);
                 }
             }
-            catch (System.ServiceModel.FaultException<FallaServicio> fe1)
+            catch (System.ServiceModel.FaultException<Ecodex.FallaServicio> fe1)
             {
                 Console.Write(fe1.Detail);
             }
-            catch (System.ServiceModel.FaultException<FallaSesion> fe2)
+            catch (System.ServiceModel.FaultException<Ecodex.FallaSesion> fe2)
             {
                 Console.Write(fe2.Detail);
             }
