@@ -633,10 +633,10 @@ namespace ZensaVex.Utilerias
         /// </summary>
         /// <param name="empresa"></param>
         /// <returns></returns>
-        public static string Empresa2Xml(Empresa empresa)
+        public static string Empresa2Xml(ZensaVex.Registro.Empresa empresa)
         {
             XmlDocument xmldoc = new XmlDocument();
-            XmlSerializer serializer = new XmlSerializer(typeof(Empresa));
+            XmlSerializer serializer = new XmlSerializer(typeof(ZensaVex.Registro.Empresa));
             StreamWriter wr = new StreamWriter("tmp");
             serializer.Serialize(wr, empresa);
             wr.Close();
