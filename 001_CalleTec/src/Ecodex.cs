@@ -40,9 +40,13 @@ namespace CalleTec
             return ZensaVex.Pac.Eco.cancelaComprobante(fileName);
         }
 
+        /// <summary>
+        /// Downloads the stamped invoice of the file's UUID from Ecodex and returns its XML.
+        /// </summary>
         public string DescargaFactura(string fileName)
         {
-            return default;
+            ZensaVex.Factura.Cfdi.Comprobante comprobante = ZensaVex.Pac.Eco.descargaComprobante(ZensaVex.Utilerias.Herramientas.Archivo2Comprobante(fileName));
+            return ZensaVex.Utilerias.Herramientas.Comprobante2Xml(comprobante);
         }
 
 

@@ -87,9 +87,11 @@ namespace CrystalDecisions.CrystalReports.Engine
             if (datos != null)
                 foreach (DataTable tabla in datos.Tables)
                     foreach (DataRow fila in tabla.Rows)
-                        lineas.Add(tabla.TableName + ": " + string.Join("; ", tabla.Columns.Cast<DataColumn>()
-                            .Where(c => c.ColumnMapping == MappingType.Attribute && !fila.IsNull(c))
-                            .Select(c => c.ColumnName + "=" + fila[c])));
+                    {
+                        var valores = tabla.Columns.Cast<DataColumn>().Where(c => c.ColumnMapping == MappingType.Attribute && !fila.IsNull(c))
+                            .Select(c => c.ColumnName + "=" + fila[c]).ToList();
+                        if (valores.Count > 0) lineas.Add(tabla.TableName + ": " + string.Join("; ", valores));
+                    }
             return lineas.ToArray();
         }
 

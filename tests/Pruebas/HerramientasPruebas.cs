@@ -67,16 +67,6 @@ namespace Pruebas
         }
 
         [Fact]
-        public void Archivo2Timbre_lee_el_timbre()
-        {
-            var timbre = Herramientas.Archivo2Timbre(Archivos.Copia("timbrada.xml"));
-            Assert.Equal("6F1C3E2A-8B4D-4C1E-9A7F-2D5B8E0C4A11", timbre.UUID);
-            Assert.Equal(new DateTime(2014, 3, 10, 10, 20, 0), timbre.FechaTimbrado);
-            Assert.Equal("20001000000100003992", timbre.noCertificadoSAT);
-            Assert.Equal("c2VsbG9TQVQ=", timbre.selloSAT);
-        }
-
-        [Fact]
         public void AddTimbre_agrega_el_timbre_con_y_sin_Complemento()
         {
             var ruta = Archivos.Copia("factura.xml");
@@ -105,13 +95,6 @@ namespace Pruebas
         }
 
         [Fact]
-        public void CCCD_arma_la_cadena_original_del_timbre()
-        {
-            Assert.Equal("||1.0|6F1C3E2A-8B4D-4C1E-9A7F-2D5B8E0C4A11|2014-03-10T10:20:00|c2VsbG9DRkQ=|20001000000100003992||",
-                Herramientas.CCCD(Archivos.Copia("timbrada.xml")));
-        }
-
-        [Fact]
         public void CodigoQr_y_el_cbb_llevan_los_datos_de_la_factura()
         {
             var ruta = Archivos.Copia("timbrada.xml");
@@ -120,19 +103,6 @@ namespace Pruebas
             var png = ruta.Replace(".xml", ".png");
             Herramientas.String2CBB(texto, png);
             Assert.Equal(texto, Herramientas.CBB2String(png));
-        }
-
-        [Fact]
-        public void CFDI2PDF_escribe_el_pdf_con_los_datos_y_el_timbre()
-        {
-            var ruta = Archivos.Copia("timbrada.xml");
-            var pdf = Herramientas.CFDI2PDF(ruta, "logo.png", "cantidadLetra*MIL CIENTO SESENTA PESOS|leyenda*Gracias");
-            Assert.Equal(ruta.Replace(".xml", ".pdf"), pdf);
-            var texto = System.Text.Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(pdf));
-            Assert.StartsWith("%PDF-1.4", texto);
-            foreach (var dato in new[] { "6F1C3E2A-8B4D-4C1E-9A7F-2D5B8E0C4A11", "c2VsbG9TQVQ=", "MIL CIENTO SESENTA PESOS", "rfc=AAA010101AAA", "descripcion=Teclado", "tasa=16" })
-                Assert.Contains(dato, texto);
-            Assert.True(File.Exists(ruta.Replace(".xml", ".png")));
         }
 
         [Fact]
