@@ -112,13 +112,14 @@ namespace Servidores
     {
         public bool HandleError(Exception error)
         {
-            return error is FaultException;
+            return error.GetType() == typeof(FaultException);
         }
 
+        /// <summary>Declared faults (FaultException of a detail type) keep Mono's own handling.</summary>
         public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
         {
             var falla = error as FaultException;
-            if (falla != null) fault = Message.CreateMessage(version, MessageFault.CreateFault(new FaultCode("Client"), falla.Reason), falla.Action ?? "");
+            if (error.GetType() == typeof(FaultException)) fault = Message.CreateMessage(version, MessageFault.CreateFault(new FaultCode("Client"), falla.Reason), falla.Action ?? "");
         }
     }
 }
