@@ -53,6 +53,13 @@ namespace ThoughtWorks.QRCode.Codec
             lector.Options.CharacterSet = encoding.WebName;
             lector.Options.TryHarder = true;
             var resultado = lector.Decode(qrCodeImage.Imagen);
+            if (resultado == null)
+            {
+                // Some symbols mislead ZXing's finder-pattern search; an unskewed image read as a
+                // whole still decodes.
+                lector.Options.PureBarcode = true;
+                resultado = lector.Decode(qrCodeImage.Imagen);
+            }
             return resultado == null ? null : resultado.Text;
         }
     }
