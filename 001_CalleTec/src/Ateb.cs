@@ -22,9 +22,9 @@ namespace CalleTec
         // Ateb
         public string Timbrar(string ComprobanteXml, string usrPac, string passPac)
         {
-            // The XML is always written to tmp.xml beside the assembly, so every call reuses one
-            // path and concurrent calls share that file.
-            string fileName = ZensaVex.Utilerias.Herramientas.Xml2Archivo(ComprobanteXml, Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\tmp.xml");
+            // The XML is written beside the assembly under a name of its own, so concurrent calls
+            // never share a file.
+            string fileName = ZensaVex.Utilerias.Herramientas.Xml2Archivo(ComprobanteXml, Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\" + Guid.NewGuid().ToString() + ".xml");
             // The path returned by the stamping call replaces the temp path, so the caller
             // receives the name of the stamped file.
             fileName = Ateb.TimbrarFactura(fileName, true, usrPac, passPac);
@@ -38,13 +38,13 @@ namespace CalleTec
         }
 
         /// <summary>
-        /// Stamps the file, then parses the file at the path the caller passed into a Comprobante.
+        /// Stamps the file, then parses the stamped file into a Comprobante.
         /// </summary>
         public Comprobante TimbrarArchivo2Comprobante(string fileName, string usrPac, string passPac)
         {
             string fileName2 = TimbrarArchivo(fileName, usrPac, passPac);
             var h = new Herramientas();
-            return h.Archivo2Comprobante(fileName);
+            return h.Archivo2Comprobante(fileName2);
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace CalleTec
         {
             string fileName2 = TimbrarArchivo(fileName, usrPac, passPac);
             var tm2 = new TimbreFiscalDigital();
-            ZensaVex.Factura.Cfdi.TimbreFiscalDigital tm = ZensaVex.Utilerias.Herramientas.Archivo2Timbre(fileName);
+            ZensaVex.Factura.Cfdi.TimbreFiscalDigital tm = ZensaVex.Utilerias.Herramientas.Archivo2Timbre(fileName2);
             tm2.FechaTimbrado = tm.FechaTimbrado;
             tm2.noCertificadoSAT = tm.noCertificadoSAT;
             tm2.selloCFD = tm.selloCFD;

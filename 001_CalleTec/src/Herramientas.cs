@@ -23,8 +23,7 @@ namespace CalleTec
         }
 
         /// <summary>
-        /// Serializes the invoice to a file named "tmp" in the current working directory, then
-        /// reloads it, so concurrent calls in one directory overwrite each other's file.
+        /// Serializes the invoice to a temporary file of its own, then reloads it and deletes it.
         /// </summary>
         public string GeneraXml(Comprobante factura)
         {
@@ -33,17 +32,17 @@ namespace CalleTec
             XmlSerializer serializer = null;
             XmlAttribute xsi = null;
             serializer = new XmlSerializer(typeof(Comprobante));
-            // The file is overwritten on every call and is left behind afterwards.
-            using (StreamWriter writer = new StreamWriter("tmp"))
+            string tmp = Path.GetTempFileName();
+            using (StreamWriter writer = new StreamWriter(tmp))
             {
                 serializer.Serialize(writer, factura);
                 writer.Close();
             }
-            xmldocument.Load("tmp");
-            // This attribute is created but never attached to any node, so the returned XML does
-            // not carry it.
+            xmldocument.Load(tmp);
+            File.Delete(tmp);
             xsi = xmldocument.CreateAttribute("xsi", "schemaLocation", "http://www.w3.org/2001/XMLSchema-instance");
             xsi.Value = "http://www.sat.gob.mx/cfd/3 http://www.sat.gob.mx/sitio_internet/cfd/3/cfdv3.xsd";
+            xmldocument.DocumentElement.SetAttributeNode(xsi);
             // InnerXml of the document includes the XML declaration written by the serializer.
             GeneraXml = xmldocument.InnerXml;
             return GeneraXml;
@@ -81,10 +80,10 @@ namespace CalleTec
             factura = Archivo2Comprobante(fileName);
             // Example: "C:\cfdi\a.xml" with UUID X gives "C:\cfdi\X.png"; a file without a stamp
             // fails here on a null timbre.
-            destino = System.IO.Path.GetDirectoryName(fileName) + @"\" + timbre.UUID + ".png";
-            // total is converted with the Visual Basic conversion, so its text follows that
-            // conversion's formatting rather than a fixed number of decimals.
-            CodigoQr = "re=" + factura.Emisor.rfc + "&rr=" + factura.Receptor.rfc + "&tt=" + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(factura.total) + "&id=" + timbre.UUID;
+            destino = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(fileName), timbre.UUID + ".png");
+            // total takes the fixed width of the fiscal QR code: ten integer digits and six
+            // decimals, zero-padded.
+            CodigoQr = "re=" + factura.Emisor.rfc + "&rr=" + factura.Receptor.rfc + "&tt=" + string.Format("{0:0000000000.000000}", factura.total) + "&id=" + timbre.UUID;
             ZensaVex.Utilerias.Herramientas.String2CBB(CodigoQr, destino);
             // Returns the image path, not the QR text.
             return destino;

@@ -26,7 +26,10 @@ namespace Pruebas
         {
             var ateb = new Pac().Pac_Ateb();
             var ruta = ateb.Timbrar(File.ReadAllText(Archivos.Copia("firmada.xml")), "demo", "demo123");
-            Assert.Equal(36, new Herramientas().Xml2Timbre(ruta).UUID.Length);
+            var uuid = new Herramientas().Xml2Timbre(ruta).UUID;
+            Assert.Equal(36, uuid.Length);
+            Assert.NotEqual(ruta, ateb.Timbrar(File.ReadAllText(Archivos.Copia("firmada.xml")), "demo", "demo123"));
+            Assert.Equal(uuid, new Herramientas().Xml2Timbre(ruta).UUID);
 
             ruta = Archivos.Copia("firmada.xml");
             Assert.Equal(ruta, ateb.TimbrarArchivo(ruta, "demo", "demo123"));
@@ -93,7 +96,9 @@ namespace Pruebas
             Assert.Equal(ComprobanteImpuestosTrasladoImpuesto.IVA, comprobante.Impuestos.Traslados[0].impuesto);
 
             var otra = Path.Combine(Path.GetDirectoryName(ruta), "otra.xml");
-            File.WriteAllText(otra, herramientas.GeneraXml(comprobante));
+            var generado = herramientas.GeneraXml(comprobante);
+            Assert.Contains("xsi:schemaLocation=\"http://www.sat.gob.mx/cfd/3 ", generado);
+            File.WriteAllText(otra, generado);
             var leida = ZensaVex.Utilerias.Herramientas.Archivo2Comprobante(otra);
             Assert.Equal("BBB010101BBB", leida.Receptor.rfc);
             Assert.Equal(2, leida.Conceptos.Length);
@@ -112,7 +117,7 @@ namespace Pruebas
             var ruta = Archivos.Copia("timbrada.xml");
             var imagen = herramientas.CodigoQr(ruta);
             Assert.EndsWith(Uuid + ".png", imagen);
-            Assert.Equal("re=AAA010101AAA&rr=BBB010101BBB&tt=1160&id=" + Uuid, herramientas.CBB2String(imagen));
+            Assert.Equal("re=AAA010101AAA&rr=BBB010101BBB&tt=0000001160.000000&id=" + Uuid, herramientas.CBB2String(imagen));
 
             Assert.Equal("||1.0|" + Uuid + "|2014-03-10T10:20:00|c2VsbG9DRkQ=|20001000000100003992||", herramientas.CCCD(ruta));
 
