@@ -124,7 +124,7 @@ namespace Servidores
             var doc = new XmlDocument();
             doc.LoadXml(Guardada(request.RFC, request.Token, request.UUID).Xml);
             var raiz = doc.DocumentElement;
-            var texto = string.Format(CultureInfo.InvariantCulture, "?re={0}&rr={1}&tt={2:00.000000}&id={3}", raiz["Emisor", Timbrador.Cfdi].GetAttribute("rfc"),
+            var texto = string.Format(CultureInfo.InvariantCulture, "?re={0}&rr={1}&tt={2:0000000000.000000}&id={3}", raiz["Emisor", Timbrador.Cfdi].GetAttribute("rfc"),
                 raiz["Receptor", Timbrador.Cfdi].GetAttribute("rfc"), double.Parse(raiz.GetAttribute("total"), CultureInfo.InvariantCulture), request.UUID);
             var png = new MemoryStream();
             Herramientas.String2CBB(texto).Save(png, ImageFormat.Png);

@@ -127,6 +127,11 @@ namespace Pruebas
             Assert.StartsWith("%PDF-1.4", texto);
             foreach (var dato in new[] { Uuid, "c2VsbG9TQVQ=", "MIL CIENTO SESENTA PESOS", "rfc=AAA010101AAA", "descripcion=Teclado", "tasa=16" })
                 Assert.Contains(dato, texto);
+
+            var mayusculas = Path.Combine(Path.GetDirectoryName(ruta), "FACTURA.XML");
+            File.Copy(ruta, mayusculas);
+            Assert.Equal(Path.Combine(Path.GetDirectoryName(ruta), "FACTURA.pdf"), herramientas.CFDI2PDF(mayusculas, "logo.png", "leyenda*Gracias"));
+            Assert.Equal(Uuid, herramientas.Xml2Timbre(mayusculas).UUID);
         }
 
         [Fact]
@@ -139,7 +144,7 @@ namespace Pruebas
             Assert.Equal(40, empresa.Registrar().Length);
             Assert.Equal("Registrada", empresa.EstatusRegistro());
             empresa.RazonSocial = "Emisora Nueva";
-            Assert.Equal("", empresa.Actualizar());
+            Assert.Equal("Actualizada", empresa.Actualizar());
             Assert.False(empresa.AccesoTimbrar("demo", "demo123", empresa.Rfc));
         }
     }

@@ -82,6 +82,10 @@ namespace Pruebas
             Assert.Equal(1, doc.GetElementsByTagName("cfdi:Complemento").Count);
             Assert.Equal(2, doc.GetElementsByTagName("tfd:TimbreFiscalDigital").Count);
             Assert.Equal("U-2", Herramientas.Archivo2Timbre(ruta).UUID);
+
+            var sinPrefijo = Herramientas.AddTimbre(timbre, File.ReadAllText(Archivos.Copia("factura.xml")).Replace("cfdi:", "").Replace("xmlns:cfdi=", "xmlns="));
+            Herramientas.Xml2Archivo(sinPrefijo, ruta);
+            Assert.Equal("U-1", Herramientas.Archivo2Timbre(ruta).UUID);
         }
 
         [Fact]
@@ -99,7 +103,7 @@ namespace Pruebas
         {
             var ruta = Archivos.Copia("timbrada.xml");
             var texto = Herramientas.CodigoQr(ruta);
-            Assert.Equal("?re=AAA010101AAA&rr=BBB010101BBB&tt=1160.000000&id=6F1C3E2A-8B4D-4C1E-9A7F-2D5B8E0C4A11", texto);
+            Assert.Equal("?re=AAA010101AAA&rr=BBB010101BBB&tt=0000001160.000000&id=6F1C3E2A-8B4D-4C1E-9A7F-2D5B8E0C4A11", texto);
             var png = ruta.Replace(".xml", ".png");
             Herramientas.String2CBB(texto, png);
             Assert.Equal(texto, Herramientas.CBB2String(png));
@@ -130,6 +134,7 @@ namespace Pruebas
             Assert.Equal("http://www.sat.gob.mx/iedu", interno.NamespaceURI);
             Assert.Equal("Bachillerato o su equivalente", interno.GetAttribute("nivelEducativo"));
             Assert.Equal("1.0", interno.GetAttribute("version"));
+            Assert.DoesNotContain("<?xml", elemento.OuterXml);
         }
 
         [Fact]

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using ZensaVex.Pac;
 using ZensaVex.Utilerias;
 using Xunit;
@@ -24,6 +26,15 @@ namespace Pruebas
         {
             Assert.Equal("", Eco.validaComprobante(Herramientas.Archivo2Comprobante(Archivos.Copia("factura.xml"))));
             Assert.Equal("El comprobante ya tiene un timbre", Eco.validaComprobante(Herramientas.Archivo2Comprobante(Archivos.Copia("timbrada.xml"))));
+        }
+
+        [Fact]
+        public void Eco_TimbrarFactura_rechazada_lanza_y_no_toca_el_archivo()
+        {
+            var ruta = Archivos.Copia("timbrada.xml");
+            var antes = File.ReadAllText(ruta);
+            Assert.ThrowsAny<Exception>(() => Eco.TimbrarFactura(ruta, true));
+            Assert.Equal(antes, File.ReadAllText(ruta));
         }
 
         [Fact]

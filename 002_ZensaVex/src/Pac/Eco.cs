@@ -15,13 +15,14 @@ namespace ZensaVex.Pac
     {
         private const string INTEGRATOR_ID = "123";
         public static long idSysControl;
+        // One generator for every call: a new Random per call is seeded from the clock, so two
+        // calls close together would return the same transaction number.
+        private static readonly Random newRandom = new Random();
 
         private static long Obtenertransaccion()
         {
-            // A new Random per call is seeded from the clock, so two calls close together can
-            // return the same transaction number. Values lie between 0 and int.MaxValue.
-            Random newRandom = new Random();
-            return newRandom.Next();
+            // Values lie between 0 and int.MaxValue.
+            lock (newRandom) return newRandom.Next();
         }
 
         private static string generarToken(string rfc, long transactionID)
@@ -43,11 +44,12 @@ namespace ZensaVex.Pac
         /// <summary>
         /// When actualiza is true the stamped invoice is written back over the source file;
         /// otherwise it is written through the path-less Comprobante2Archivo overload. The stamp is
-        /// then read back from that file.
+        /// then read back from that file. When stamping fails nothing is written and it throws.
         /// </summary>
         public static TimbreFiscalDigital TimbrarFactura(string pathComprobante, bool actualiza)
         {
             Comprobante comprobante = TimbrarFactura(Herramientas.Archivo2Comprobante(pathComprobante));
+            if (comprobante == null) throw new Exception("No se timbro el comprobante " + pathComprobante);
             string pathTimbrado;
             if (actualiza)
             {
@@ -203,6 +205,8 @@ namespace ZensaVex.Pac
             pathImagen = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             pathImagen = pathImagen  + @"\" + comprobante.Complemento.Any[0].Attributes["UUID"].Value + ".bmp";
             bm.Save(pathImagen);
+            bm.Dispose();
+            ms.Dispose();
             return pathImagen;
         }
         public static Comprobante descargaComprobante(Comprobante comprobante)

@@ -182,7 +182,7 @@ namespace ZensaVex.Registro
 			string text = ZensaVex.Utilerias.Herramientas.Empresa2Xml(empresa);
 			text = ZensaVex.Utilerias.Herramientas.Encode(text);
 			text = solneZaClient.Actualizar(text);
-			return "";
+			return text;
 		}
 		/// <summary>
 		/// Only Rfc is sent, so the other fields need not be filled to query status. A null empresa

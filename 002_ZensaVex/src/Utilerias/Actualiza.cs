@@ -48,11 +48,13 @@ namespace ZensaVex.Utilerias
         private void actualizaCfdi(string pathCfdi)
         {
             XmlSerializer oSerializer = new XmlSerializer(typeof(ZensaVex.Factura.Cfdi.Comprobante));
-            FileStream oFileStream
-            = new FileStream(pathCfdi, System.IO.FileMode.Open);
             ZensaVex.Factura.Cfdi.Comprobante oComprobante;
-            oComprobante = (ZensaVex.Factura.Cfdi.Comprobante)oSerializer.Deserialize(oFileStream);
-            oFileStream.Close();
+            using (FileStream oFileStream
+            = new FileStream(pathCfdi, System.IO.FileMode.Open))
+            {
+                oComprobante = (ZensaVex.Factura.Cfdi.Comprobante)oSerializer.Deserialize(oFileStream);
+                oFileStream.Close();
+            }
             oComprobante.version = "3.0";
 
             StreamWriter OStreamwriter = new StreamWriter(pathCfdi);
@@ -74,10 +76,12 @@ namespace ZensaVex.Utilerias
             System.Xml.Xsl.XslCompiledTransform oXslCompiledTransform = new System.Xml.Xsl.XslCompiledTransform();
             // The transform output goes to a fixed file in the working directory, so concurrent
             // calls share and overwrite it.
-            System.Xml.XmlTextWriter oXmlTextWriter = new System.Xml.XmlTextWriter("cadena2.xml", null);
-            oXslCompiledTransform.Load("cadenaoriginal_3_2.xslt");
-            oXslCompiledTransform.Transform(xPathDocument, null, oXmlTextWriter);
-            oXmlTextWriter.Close();
+            using (System.Xml.XmlTextWriter oXmlTextWriter = new System.Xml.XmlTextWriter("cadena2.xml", null))
+            {
+                oXslCompiledTransform.Load("cadenaoriginal_3_2.xslt");
+                oXslCompiledTransform.Transform(xPathDocument, null, oXmlTextWriter);
+                oXmlTextWriter.Close();
+            }
             StreamReader oStreamReader = new StreamReader("cadena2.xml");
             string cadenaOriginal = oStreamReader.ReadToEnd();
             oStreamReader.Close();

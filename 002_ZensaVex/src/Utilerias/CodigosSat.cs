@@ -6,7 +6,6 @@ namespace ZensaVex.Utilerias
     /// Values are tax authority result codes compared as whole numbers. They are not bit masks, so
     /// combining them with bitwise OR produces codes with no meaning.
     /// </summary>
-    [Flags]
     public enum CodigosSat : int
     {
         /// <summary>

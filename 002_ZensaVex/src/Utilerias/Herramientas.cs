@@ -227,12 +227,14 @@ namespace ZensaVex.Utilerias
         public static Comprobante Archivo2Comprobante(string fileName)
         {
             var ser = new XmlSerializer(typeof(Comprobante));
-            // The stream is opened in FileMode.Open, so the file must exist. If deserialization
-            // throws, the stream is left open until finalization.
-            Stream reader = new FileStream(fileName, FileMode.Open);
-            var fac = (Comprobante)ser.Deserialize(reader);
-            reader.Close();
-            return fac;
+            // The stream is opened in FileMode.Open, so the file must exist. It is closed even
+            // when deserialization throws.
+            using (Stream reader = new FileStream(fileName, FileMode.Open))
+            {
+                var fac = (Comprobante)ser.Deserialize(reader);
+                reader.Close();
+                return fac;
+            }
         }
 
         /// <summary>
@@ -260,8 +262,8 @@ namespace ZensaVex.Utilerias
             XmlSerializer serializer = new XmlSerializer(typeof(instEducativas));
             StringBuilder sb = new StringBuilder();
             StringWriter wr = new StringWriter(sb);
-            serializer.Serialize(wr, factura);
-            // The serializer output, including its XML declaration, is placed inside a wrapper
+            serializer.Serialize(XmlWriter.Create(wr, new XmlWriterSettings { OmitXmlDeclaration = true }), factura);
+            // The serializer output, without an XML declaration, is placed inside a wrapper
             // element named instEducativas, which gives a nested element with the same name.
             elem.InnerXml = wr.ToString();
             return elem;
@@ -298,14 +300,12 @@ namespace ZensaVex.Utilerias
 
             if (list.Count == 0)
             {
-                // The node is created with an empty namespace and its prefix set afterwards. The
-                // text replace below then turns every occurrence of "Complemento" in the output
-                // into "cfdi:Complemento".
-                var fex = xdoc.CreateNode(XmlNodeType.Element, "Complemento", "");
+                // The node is created in the CFDI namespace with the "cfdi" prefix.
+                var fex = xdoc.CreateNode(XmlNodeType.Element, "Complemento", "http://www.sat.gob.mx/cfd/3");
                 fex.Prefix = "cfdi";
                 root.AppendChild(fex);
                 fex.InnerXml = timbre;
-                smth = xdoc.OuterXml.Replace("Complemento", "cfdi:Complemento");
+                smth = xdoc.OuterXml;
             }
             else
             {
@@ -326,8 +326,11 @@ namespace ZensaVex.Utilerias
         public static string CBB2String(string fileName)
         {
             var decoborn = new QRCodeDecoder();
-            var sDatos = decoborn.decode(new QRCodeBitmapImage(new Bitmap(fileName)), Encoding.UTF8);
-            return sDatos;
+            using (var imagen = new Bitmap(fileName))
+            {
+                var sDatos = decoborn.decode(new QRCodeBitmapImage(imagen), Encoding.UTF8);
+                return sDatos;
+            }
         }
 
 
@@ -384,10 +387,10 @@ namespace ZensaVex.Utilerias
         {
             var timbre = Archivo2Timbre(fileName);
             var comprobante = Archivo2Comprobante(fileName);
-            // The total is formatted with "00.000000": for example, 1234.5 gives "1234.500000" and
-            // 5.5 gives "05.500000". The decimal separator follows the current culture.
+            // The total takes the fixed 10.6 width of the fiscal QR code: for example, 1234.5 gives
+            // "0000001234.500000". The decimal separator follows the current culture.
             var stringQr = "?re=" + comprobante.Emisor.rfc + "&rr=" + comprobante.Receptor.rfc +
-                           "&tt=" + string.Format("{0:00.000000}", comprobante.total) + "&id=" + timbre.UUID;
+                           "&tt=" + string.Format("{0:0000000000.000000}", comprobante.total) + "&id=" + timbre.UUID;
             return stringQr;
         }
 
@@ -439,10 +442,8 @@ namespace ZensaVex.Utilerias
         {
             try
             {
-                // The QR image is written next to the XML, with ".xml" replaced by ".png" wherever
-                // it appears in the path. A path without ".xml" makes the image overwrite the XML
-                // itself.
-                var cbbPath = fileName.Replace(".xml", ".png");
+                // The QR image is written next to the XML, with its extension changed to ".png".
+                var cbbPath = Path.ChangeExtension(fileName, ".png");
                 String2CBB(CodigoQr(fileName), cbbPath);
                 var previo = new Previo();
                 previo.pathReporte = generaRuta("facturaCFDI.rpt");
@@ -499,8 +500,8 @@ namespace ZensaVex.Utilerias
         {
             try
             {
-                string savename = fileName.Replace(".xml", ".pdf");
-                var cbbPath = fileName.Replace(".xml", ".png");
+                string savename = Path.ChangeExtension(fileName, ".pdf");
+                var cbbPath = Path.ChangeExtension(fileName, ".png");
 
                 var timbreF = Archivo2Timbre(fileName);
                 using (var rep = new ReportDocument())
@@ -561,7 +562,7 @@ namespace ZensaVex.Utilerias
 
         public static void CFDI2Print(string fileName, string logoPath, string funciones)
         {
-            var cbbPath = fileName.Replace(".xml", ".png");
+            var cbbPath = Path.ChangeExtension(fileName, ".png");
 
             var timbreF = Archivo2Timbre(fileName);
             using (var rep = new ReportDocument())
@@ -661,9 +662,9 @@ namespace ZensaVex.Utilerias
             RegistryKey rk = Registry.CurrentUser;
             RegistryKey sk1 = rk.OpenSubKey(@"Software\ZensaVex\" + appName + "\\" + section);
             var setting = sDefault;
-            // When the subkey exists but the value does not, the result is null rather than
-            // sDefault. A non-string value makes the cast throw.
-            if (sk1 != null) setting = (string)sk1.GetValue(key);
+            // A missing subkey or value gives sDefault. A non-string value makes the cast throw.
+            if (sk1 != null) setting = (string)sk1.GetValue(key, sDefault);
+            if (sk1 != null) sk1.Close();
             return setting;
         }// End of GetSetting
 
@@ -695,9 +696,10 @@ namespace ZensaVex.Utilerias
         {
             RegistryKey rk = Registry.CurrentUser;
             // CreateSubKey opens the key, or creates it if it is absent, under
-            // HKCU\Software\ZensaVex. The key handle is not disposed.
+            // HKCU\Software\ZensaVex.
             RegistryKey sk1 = rk.CreateSubKey(@"Software\ZensaVex\" + appName + "\\" + section);
             sk1.SetValue(key, setting);
+            sk1.Close();
         }
 
     }
