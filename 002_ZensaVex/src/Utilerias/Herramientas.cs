@@ -663,8 +663,11 @@ namespace ZensaVex.Utilerias
             RegistryKey sk1 = rk.OpenSubKey(@"Software\ZensaVex\" + appName + "\\" + section);
             var setting = sDefault;
             // A missing subkey or value gives sDefault. A non-string value makes the cast throw.
-            if (sk1 != null) setting = (string)sk1.GetValue(key, sDefault);
-            if (sk1 != null) sk1.Close();
+            if (sk1 != null)
+            {
+                setting = (string)sk1.GetValue(key, sDefault);
+                sk1.Close();
+            }
             return setting;
         }// End of GetSetting
 
