@@ -1,13 +1,5 @@
 using System;
-using System.Windows.Forms;
-
-using System.ServiceModel;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
 using System.Runtime.InteropServices;
-using ZensaVex.EcoSeguro;
-using System.Runtime.Serialization;
-using System.ServiceModel.Configuration;
 
 namespace ZensaVex.EcoSeguro
 {

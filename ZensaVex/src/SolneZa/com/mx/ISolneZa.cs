@@ -1,8 +1,5 @@
 using System.CodeDom.Compiler;
 using System.ServiceModel;
-using System.Xml.Serialization;
-using ZensaVex.SolneZa.com.mx;
-using ZensaVex.Utilerias;
 
 namespace ZensaVex.SolneZa.com.mx
 {

@@ -1,20 +1,3 @@
-using System;
-
-using System.Windows.Forms;
-using System.Drawing.Printing;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using System.Security.Cryptography.X509Certificates;
-using System.Security.Cryptography;
-using System.Xml.Serialization;
-using System.Security.Cryptography.Xml;
-
-using ThoughtWorks.QRCode.Codec;
-using ZensaVex.Utilerias;
-using ZensaVex.Factura.Cfdi;
-
-
-
 namespace ZensaVex.cancon.mx.com.timbrado.cfdi {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="https://cfdi.timbrado.com.mx/cancelacfdi/", ConfigurationName="cancon.mx.com.timbrado.cfdi.CancelaServiceSoap")]
