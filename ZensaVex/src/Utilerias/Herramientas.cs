@@ -65,8 +65,7 @@ namespace ZensaVex.Utilerias
             XmlAttribute atrib = xmldoc.CreateAttribute("xsi", "schemaLocation", "http://www.w3.org/2001/XMLSchema-instance");
             atrib.Value = "http://www.sat.gob.mx/cfd/3 http://www.sat.gob.mx/sitio_internet/cfd/3/cfdv32.xsd";
             if (xmldoc.DocumentElement != null) xmldoc.DocumentElement.SetAttributeNode(atrib);
-            string doc_ = xmldoc.InnerXml;
-            return doc_;
+            return xmldoc.InnerXml;
         }
 
         /// <summary>
@@ -106,11 +105,8 @@ namespace ZensaVex.Utilerias
             doc2.Load(pathsave);
 
             var compAtrib = doc2.CreateAttribute("xsi", "schemaLocation", "http://www.w3.org/2001/XMLSchema-instance");
-            // The attribute collection is held as dynamic, so Append is resolved at run time on
-            // the root element's attributes.
-            dynamic hTview = doc2.DocumentElement.Attributes;
             compAtrib.Value = "http://www.sat.gob.mx/cfd/3 http://www.sat.gob.mx/sitio_internet/cfd/3/cfdv32.xsd http://www.sat.gob.mx/iedu http://www.sat.gob.mx/sitio_internet/cfd/iedu/iedu.xsd ";
-            hTview.Append(compAtrib);
+            doc2.DocumentElement.Attributes.Append(compAtrib);
             doc2.Save(pathsave);
         }
 
@@ -140,10 +136,10 @@ namespace ZensaVex.Utilerias
             /**
              * Esta linea lee todo el archivo
              */
-            XmlDocument docx = new XmlDocument();
-            docx.XmlResolver = null;
-            docx.Load(filename);
-            return docx.OuterXml;
+            XmlDocument doc = new XmlDocument();
+            doc.XmlResolver = null;
+            doc.Load(filename);
+            return doc.OuterXml;
         }
 
         /**
@@ -151,10 +147,10 @@ namespace ZensaVex.Utilerias
          */
         public static string Xml2Archivo(string xml, string pathTosave)
         {
-            XmlDocument doxz = new XmlDocument();
-            doxz.XmlResolver = null;
-            doxz.LoadXml(xml);
-            doxz.Save(pathTosave);
+            XmlDocument doc = new XmlDocument();
+            doc.XmlResolver = null;
+            doc.LoadXml(xml);
+            doc.Save(pathTosave);
             return pathTosave;
         }
 
@@ -169,24 +165,21 @@ namespace ZensaVex.Utilerias
         {
             var timbre = new TimbreFiscalDigital();
             var doc = XElement.Load(fileName);
-            IEnumerable<XElement> query;
-            XNamespace ns = null;
-            XNamespace ns2 = null;
-            ns = "http://www.sat.gob.mx/cfd/3";
-            ns2 = "http://www.sat.gob.mx/TimbreFiscalDigital";
-            query =
+            XNamespace ns = "http://www.sat.gob.mx/cfd/3";
+            XNamespace ns2 = "http://www.sat.gob.mx/TimbreFiscalDigital";
+            IEnumerable<XElement> query =
                 from el in doc.Elements(ns + "Complemento").Elements(ns2 + "TimbreFiscalDigital")
                 select el;
 
-            foreach (XElement ell in query)
+            foreach (XElement elemento in query)
             {
-                timbre.UUID = ell.Attribute("UUID").Value;
+                timbre.UUID = elemento.Attribute("UUID").Value;
                 // DateTime.Parse uses the current culture, so the stamp date is read as the
                 // machine's locale interprets it.
-                timbre.FechaTimbrado = DateTime.Parse(ell.Attribute("FechaTimbrado").Value);
-                timbre.noCertificadoSAT = ell.Attribute("noCertificadoSAT").Value;
-                timbre.selloCFD = ell.Attribute("selloCFD").Value;
-                timbre.selloSAT = ell.Attribute("selloSAT").Value;
+                timbre.FechaTimbrado = DateTime.Parse(elemento.Attribute("FechaTimbrado").Value);
+                timbre.noCertificadoSAT = elemento.Attribute("noCertificadoSAT").Value;
+                timbre.selloCFD = elemento.Attribute("selloCFD").Value;
+                timbre.selloSAT = elemento.Attribute("selloSAT").Value;
             }
             return timbre;
         }
@@ -200,7 +193,6 @@ namespace ZensaVex.Utilerias
         {
             // Looks two levels below the root for any element named EstatusUUID, ignoring
             // namespace; the last one found decides the result.
-            var resp = (CodigosSat)0;
             var xml = XElement.Load(filename);
             // When no EstatusUUID element exists the result is code 1. A non-numeric value makes
             // int.Parse throw.
@@ -215,8 +207,7 @@ namespace ZensaVex.Utilerias
                     }
                 }
             }
-            resp = (CodigosSat)respValue;
-            return resp;
+            return (CodigosSat)respValue;
         }
 
 
@@ -231,9 +222,7 @@ namespace ZensaVex.Utilerias
             // when deserialization throws.
             using (Stream reader = new FileStream(fileName, FileMode.Open))
             {
-                var fac = (Comprobante)ser.Deserialize(reader);
-                reader.Close();
-                return fac;
+                return (Comprobante)ser.Deserialize(reader);
             }
         }
 
@@ -291,7 +280,6 @@ namespace ZensaVex.Utilerias
         /// </summary>
         public static string AddTimbre(string timbre, string comprobante)
         {
-            string smth;
             var xdoc = new XmlDocument();
             xdoc.XmlResolver = null;
             xdoc.LoadXml(comprobante);
@@ -301,21 +289,19 @@ namespace ZensaVex.Utilerias
             if (list.Count == 0)
             {
                 // The node is created in the CFDI namespace with the "cfdi" prefix.
-                var fex = xdoc.CreateNode(XmlNodeType.Element, "Complemento", "http://www.sat.gob.mx/cfd/3");
-                fex.Prefix = "cfdi";
-                root.AppendChild(fex);
-                fex.InnerXml = timbre;
-                smth = xdoc.OuterXml;
+                var complemento = xdoc.CreateNode(XmlNodeType.Element, "Complemento", "http://www.sat.gob.mx/cfd/3");
+                complemento.Prefix = "cfdi";
+                root.AppendChild(complemento);
+                complemento.InnerXml = timbre;
             }
             else
             {
                 // Appending through InnerXml re-parses the existing children plus the fragment, so
                 // the stamp must be well-formed XML on its own.
                 list[0].InnerXml += timbre;
-                smth = xdoc.OuterXml;
             }
 
-            return smth;
+            return xdoc.OuterXml;
         }
 
         /// <summary>
@@ -325,11 +311,10 @@ namespace ZensaVex.Utilerias
         /// <returns></returns>
         public static string CBB2String(string fileName)
         {
-            var decoborn = new QRCodeDecoder();
+            var decoder = new QRCodeDecoder();
             using (var imagen = new Bitmap(fileName))
             {
-                var sDatos = decoborn.decode(new QRCodeBitmapImage(imagen), Encoding.UTF8);
-                return sDatos;
+                return decoder.decode(new QRCodeBitmapImage(imagen), Encoding.UTF8);
             }
         }
 
@@ -362,8 +347,7 @@ namespace ZensaVex.Utilerias
                 QRCodeForegroundColor = Color.Black
             };
 
-            var iDatos = encoder.Encode(texto, Encoding.UTF8);
-            return iDatos;
+            return encoder.Encode(texto, Encoding.UTF8);
         }
 
         /// <summary>
@@ -375,12 +359,10 @@ namespace ZensaVex.Utilerias
         {
             // The XSLT file is looked up beside the executable. The result is written to "tmp" and
             // then read back with its line breaks removed.
-            var crx = new XslTransform();
-            crx.Load(generaRuta("cadenaoriginal_TFD_1_0.xslt"));
-            crx.Transform(fileName, "tmp");
-            string sC;
-            sC = LeerArchivo("tmp");
-            return sC;
+            var xslt = new XslTransform();
+            xslt.Load(generaRuta("cadenaoriginal_TFD_1_0.xslt"));
+            xslt.Transform(fileName, "tmp");
+            return LeerArchivo("tmp");
         }
 
         public static string CodigoQr(string fileName)
@@ -389,9 +371,8 @@ namespace ZensaVex.Utilerias
             var comprobante = Archivo2Comprobante(fileName);
             // The total takes the fixed 10.6 width of the fiscal QR code: for example, 1234.5 gives
             // "0000001234.500000". The decimal separator follows the current culture.
-            var stringQr = "?re=" + comprobante.Emisor.rfc + "&rr=" + comprobante.Receptor.rfc +
-                           "&tt=" + string.Format("{0:0000000000.000000}", comprobante.total) + "&id=" + timbre.UUID;
-            return stringQr;
+            return "?re=" + comprobante.Emisor.rfc + "&rr=" + comprobante.Receptor.rfc +
+                   "&tt=" + string.Format("{0:0000000000.000000}", comprobante.total) + "&id=" + timbre.UUID;
         }
 
         /// <summary>
@@ -481,14 +462,12 @@ namespace ZensaVex.Utilerias
         {
             // Resolves files beside the executing assembly instead of the working directory, so
             // the report and XSLT files must ship with the DLL.
-            var ruta = DirectorioActual(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            return ruta;
+            return DirectorioActual(System.Reflection.Assembly.GetExecutingAssembly().Location);
         }
 
-        private static string DirectorioActual(string Path)
+        private static string DirectorioActual(string ruta)
         {
-            var hoja = System.IO.Path.GetDirectoryName(Path);
-            return hoja;
+            return Path.GetDirectoryName(ruta);
         }
 
 
@@ -522,11 +501,10 @@ namespace ZensaVex.Utilerias
                     rep.DataDefinition.FormulaFields[19].Text = "\"" + timbreF.noCertificadoSAT + "\"";
                     rep.DataDefinition.FormulaFields[20].Text = "\"" + timbreF.FechaTimbrado + "\"";
                     rep.DataDefinition.FormulaFields[21].Text = "\"" + timbreF.version + "\"";
-                    var bits = funciones;
                     // The functions argument has the form "name*value|name*value". Any block
                     // without a '*' makes single[1] throw, and an empty or null argument also
                     // fails.
-                    var blocks = bits.Split('|');
+                    var blocks = funciones.Split('|');
                     foreach (var block in blocks)
                     {
                         var single = block.Split('*');
@@ -535,10 +513,10 @@ namespace ZensaVex.Utilerias
                     rep.SetDataSource(ds);
                     var subreport2 = rep.OpenSubreport("Traslados");
                     subreport2.SetDataSource(ds);
-                    var valorera = Archivo2Comprobante(fileName);
+                    var comprobante = Archivo2Comprobante(fileName);
                     // The "retencion" subreport is bound only when the invoice has withholdings.
                     // Impuestos must not be null or this check throws.
-                    if (valorera.Impuestos.Retenciones != null)
+                    if (comprobante.Impuestos.Retenciones != null)
                     {
                         var subreport = rep.OpenSubreport("retencion");
                         subreport.SetDataSource(ds);
@@ -584,8 +562,8 @@ namespace ZensaVex.Utilerias
                 rep.SetDataSource(ds);
                 var subreport2 = rep.OpenSubreport("Traslados");
                 subreport2.SetDataSource(ds);
-                var valorera = Archivo2Comprobante(fileName);
-                if (valorera.Impuestos.Retenciones != null)
+                var comprobante = Archivo2Comprobante(fileName);
+                if (comprobante.Impuestos.Retenciones != null)
                 {
                     var subreport = rep.OpenSubreport("retencion");
                     subreport.SetDataSource(ds);
