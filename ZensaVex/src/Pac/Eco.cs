@@ -17,12 +17,12 @@ namespace ZensaVex.Pac
         public static long idSysControl;
         // One generator for every call: a new Random per call is seeded from the clock, so two
         // calls close together would return the same transaction number.
-        private static readonly Random newRandom = new Random();
+        private static readonly Random generador = new Random();
 
         private static long Obtenertransaccion()
         {
             // Values lie between 0 and int.MaxValue.
-            lock (newRandom) return newRandom.Next();
+            lock (generador) return generador.Next();
         }
 
         private static string generarToken(string rfc, long transactionID)
@@ -69,8 +69,7 @@ namespace ZensaVex.Pac
 
         private static string comprobante2EcoXml(Comprobante comprobante)
         {
-            string ecoXml = Herramientas.Comprobante2Xml(comprobante);
-            return ecoXml;
+            return Herramientas.Comprobante2Xml(comprobante);
         }
 
         /// <summary>
@@ -94,7 +93,7 @@ namespace ZensaVex.Pac
                 cTrx = Obtenertransaccion();
                 using (ComprobantesClient compSer = new ComprobantesClient())
                 {
-                    AdvertenciasValidacion advertencia = compSer.SellaTimbraXML(ref comp, comprobante.Emisor.rfc, token, ref cTrx);
+                    compSer.SellaTimbraXML(ref comp, comprobante.Emisor.rfc, token, ref cTrx);
                     // SellaTimbraXML receives comp by ref and refills DatosXML, so the stamped
                     // invoice is parsed from the same object that carried the unsigned one.
                     return Herramientas.Xml2Comprobante(comp.DatosXML);
@@ -122,7 +121,7 @@ namespace ZensaVex.Pac
         public static string validaComprobante(Comprobante comprobante)
         {
             Ecodex.ComprobanteXML comp = new Ecodex.ComprobanteXML();
-            long cTrx = Obtenertransaccion(); ;
+            long cTrx = Obtenertransaccion();
             string error = string.Empty;
 
             comp.DatosXML = comprobante2EcoXml(comprobante);
@@ -145,8 +144,7 @@ namespace ZensaVex.Pac
 
         public static string estatusComprobante(Comprobante comprobante)
         {
-            Ecodex.ComprobanteXML comp = new Ecodex.ComprobanteXML();
-            long cTrx = Obtenertransaccion(); ;
+            long cTrx = Obtenertransaccion();
             string token = generarToken(comprobante.Emisor.rfc, cTrx);
             
             using (RepositorioClient repo = new RepositorioClient())
@@ -167,7 +165,6 @@ namespace ZensaVex.Pac
 
         public static bool cancelaComprobante(Comprobante comprobante)
         {
-            Ecodex.ComprobanteXML comp = new Ecodex.ComprobanteXML();
             long cTrx = Obtenertransaccion();
             string token = generarToken(comprobante.Emisor.rfc, cTrx);
             bool respuesta = false;
@@ -182,13 +179,11 @@ namespace ZensaVex.Pac
 
         public static string QRComprobante(string pathComprobante)
         {
-            string qr = QRComprobante(Herramientas.Archivo2Comprobante(pathComprobante));
-            return qr;
+            return QRComprobante(Herramientas.Archivo2Comprobante(pathComprobante));
         }
 
         public static string QRComprobante(Comprobante comprobante)
         {
-            Ecodex.ComprobanteXML comp = new Ecodex.ComprobanteXML();
             long cTrx = Obtenertransaccion();
             string token = generarToken(comprobante.Emisor.rfc, cTrx);
             InformacionQR qr;
@@ -200,9 +195,7 @@ namespace ZensaVex.Pac
             // as the UUID with a .bmp extension, overwriting any earlier file of that name.
             MemoryStream ms = new MemoryStream(qr.Imagen);
             Bitmap bm = new Bitmap(ms);
-            string pathImagen;
-
-            pathImagen = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+            string pathImagen = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             pathImagen = pathImagen  + @"\" + comprobante.Complemento.Any[0].Attributes["UUID"].Value + ".bmp";
             bm.Save(pathImagen);
             bm.Dispose();
