@@ -1,6 +1,4 @@
 using System.Diagnostics;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace CalleTec
 {
@@ -233,24 +231,20 @@ namespace CalleTec
         public string Registrar()
         {
             var emp = new ZensaVex.Registro.Empresa();
-            {
-                var withBlock = emp;
-                withBlock.Rfc = Rfc;
-                withBlock.RazonSocial = RazonSocial;
-                withBlock.Email = Email;
-                withBlock.Calle = Calle;
-                withBlock.Interior = Interior;
-                withBlock.Exterior = Exterior;
-                withBlock.Cp = Cp;
-                withBlock.Delegacion = Delegacion;
-                withBlock.Ciudad = Ciudad;
-                withBlock.EntidadFederativa = EntidadFederativa;
-                withBlock.Pais = Pais;
-                withBlock.Colonia = Colonia;
-            }
+            emp.Rfc = Rfc;
+            emp.RazonSocial = RazonSocial;
+            emp.Email = Email;
+            emp.Calle = Calle;
+            emp.Interior = Interior;
+            emp.Exterior = Exterior;
+            emp.Cp = Cp;
+            emp.Delegacion = Delegacion;
+            emp.Ciudad = Ciudad;
+            emp.EntidadFederativa = EntidadFederativa;
+            emp.Pais = Pais;
+            emp.Colonia = Colonia;
 
-            string resultado = ZensaVex.Registro.Empresa.Registrar(emp);
-            return resultado;
+            return ZensaVex.Registro.Empresa.Registrar(emp);
         }
 
 
@@ -261,24 +255,20 @@ namespace CalleTec
         public string Actualizar()
         {
             var emp = new ZensaVex.Registro.Empresa();
-            {
-                var withBlock = emp;
-                withBlock.Rfc = Rfc;
-                withBlock.RazonSocial = RazonSocial;
-                withBlock.Email = Email;
-                withBlock.Calle = Calle;
-                withBlock.Interior = Interior;
-                withBlock.Exterior = Exterior;
-                withBlock.Cp = Cp;
-                withBlock.Delegacion = Delegacion;
-                withBlock.Ciudad = Ciudad;
-                withBlock.EntidadFederativa = EntidadFederativa;
-                withBlock.Pais = Pais;
-                withBlock.Colonia = Colonia;
-            }
+            emp.Rfc = Rfc;
+            emp.RazonSocial = RazonSocial;
+            emp.Email = Email;
+            emp.Calle = Calle;
+            emp.Interior = Interior;
+            emp.Exterior = Exterior;
+            emp.Cp = Cp;
+            emp.Delegacion = Delegacion;
+            emp.Ciudad = Ciudad;
+            emp.EntidadFederativa = EntidadFederativa;
+            emp.Pais = Pais;
+            emp.Colonia = Colonia;
 
-            string resultado = ZensaVex.Registro.Empresa.Actualizar(emp);
-            return resultado;
+            return ZensaVex.Registro.Empresa.Actualizar(emp);
         }
 
 
@@ -289,10 +279,7 @@ namespace CalleTec
         public string EstatusRegistro()
         {
             var emp = new ZensaVex.Registro.Empresa();
-            {
-                var withBlock = emp;
-                withBlock.Rfc = Rfc;
-            }
+            emp.Rfc = Rfc;
 
             return ZensaVex.Registro.Empresa.EstatusRegistro(emp);
         }
