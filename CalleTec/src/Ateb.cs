@@ -1,6 +1,4 @@
 using System;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Reflection;
 using System.IO;
 using ZensaVex.Utilerias;
@@ -25,16 +23,13 @@ namespace CalleTec
             // The XML is written beside the assembly under a name of its own, so concurrent calls
             // never share a file.
             string fileName = ZensaVex.Utilerias.Herramientas.Xml2Archivo(ComprobanteXml, Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\" + Guid.NewGuid().ToString() + ".xml");
-            // The path returned by the stamping call replaces the temp path, so the caller
-            // receives the name of the stamped file.
-            fileName = Ateb.TimbrarFactura(fileName, true, usrPac, passPac);
-            return fileName;
+            // The caller receives the path the stamping call returns, the name of the stamped file.
+            return Ateb.TimbrarFactura(fileName, true, usrPac, passPac);
         }
 
         public string TimbrarArchivo(string fileName, string usrPac, string passPac)
         {
-            fileName = Ateb.TimbrarFactura(fileName, true, usrPac, passPac);
-            return fileName;
+            return Ateb.TimbrarFactura(fileName, true, usrPac, passPac);
         }
 
         /// <summary>
@@ -54,16 +49,14 @@ namespace CalleTec
         public TimbreFiscalDigital TimbrarArchivo2Timbre(string fileName, string usrPac, string passPac)
         {
             string fileName2 = TimbrarArchivo(fileName, usrPac, passPac);
-            var tm2 = new TimbreFiscalDigital();
+            var timbre = new TimbreFiscalDigital();
             ZensaVex.Factura.Cfdi.TimbreFiscalDigital tm = ZensaVex.Utilerias.Herramientas.Archivo2Timbre(fileName2);
-            tm2.FechaTimbrado = tm.FechaTimbrado;
-            tm2.noCertificadoSAT = tm.noCertificadoSAT;
-            tm2.selloCFD = tm.selloCFD;
-            tm2.UUID = tm.UUID;
-            tm2.selloSAT = tm.selloSAT;
-            tm = null;
-
-            return tm2;
+            timbre.FechaTimbrado = tm.FechaTimbrado;
+            timbre.noCertificadoSAT = tm.noCertificadoSAT;
+            timbre.selloCFD = tm.selloCFD;
+            timbre.UUID = tm.UUID;
+            timbre.selloSAT = tm.selloSAT;
+            return timbre;
         }
 
         /// <summary>

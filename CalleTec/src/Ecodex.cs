@@ -1,6 +1,3 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-using CalleTec;
 using System.Runtime.InteropServices;
 
 namespace CalleTec
@@ -27,7 +24,6 @@ namespace CalleTec
             tfd.selloCFD = tm.selloCFD;
             tfd.UUID = tm.UUID;
             tfd.selloSAT = tm.selloSAT;
-            tm = null;
             return tfd;
         }
 

@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 using ZensaVex.Factura.Cfdi;
 using ZensaVex.Utilerias;
 using System.IO;
@@ -17,9 +16,7 @@ namespace CalleTec
     {
         public string CBB2String(string ImagenPath)
         {
-            string CBB2String = default(string);
-            CBB2String = ZensaVex.Utilerias.Herramientas.CBB2String(ImagenPath);
-            return CBB2String;
+            return ZensaVex.Utilerias.Herramientas.CBB2String(ImagenPath);
         }
 
         /// <summary>
@@ -27,11 +24,8 @@ namespace CalleTec
         /// </summary>
         public string GeneraXml(Comprobante factura)
         {
-            string GeneraXml = default(string);
             XmlDocument xmldocument = new XmlDocument();
-            XmlSerializer serializer = null;
-            XmlAttribute xsi = null;
-            serializer = new XmlSerializer(typeof(Comprobante));
+            XmlSerializer serializer = new XmlSerializer(typeof(Comprobante));
             string tmp = Path.GetTempFileName();
             using (StreamWriter writer = new StreamWriter(tmp))
             {
@@ -40,12 +34,11 @@ namespace CalleTec
             }
             xmldocument.Load(tmp);
             File.Delete(tmp);
-            xsi = xmldocument.CreateAttribute("xsi", "schemaLocation", "http://www.w3.org/2001/XMLSchema-instance");
+            XmlAttribute xsi = xmldocument.CreateAttribute("xsi", "schemaLocation", "http://www.w3.org/2001/XMLSchema-instance");
             xsi.Value = "http://www.sat.gob.mx/cfd/3 http://www.sat.gob.mx/sitio_internet/cfd/3/cfdv3.xsd";
             xmldocument.DocumentElement.SetAttributeNode(xsi);
             // InnerXml of the document includes the XML declaration written by the serializer.
-            GeneraXml = xmldocument.InnerXml;
-            return GeneraXml;
+            return xmldocument.InnerXml;
         }
 
         /// <summary>
@@ -54,16 +47,11 @@ namespace CalleTec
         /// </summary>
         public Comprobante Archivo2Comprobante(string fileName)
         {
-            Comprobante Archivo2Comprobante = default(Comprobante);
-            XmlSerializer serializer = null;
-            serializer = new XmlSerializer(typeof(Comprobante));
+            XmlSerializer serializer = new XmlSerializer(typeof(Comprobante));
             using (FileStream stream = new FileStream(fileName, FileMode.Open))
             {
-                Archivo2Comprobante = (Comprobante)serializer.Deserialize(stream);
-                stream.Close();
+                return (Comprobante)serializer.Deserialize(stream);
             }
-
-            return Archivo2Comprobante;
         }
 
         /// <summary>
@@ -72,28 +60,22 @@ namespace CalleTec
         /// </summary>
         public string CodigoQr(string fileName)
         {
-            string CodigoQr = default(string);
-            ZensaVex.Factura.Cfdi.TimbreFiscalDigital timbre = null;
-            Comprobante factura = null;
-            string destino = null;
-            timbre = ZensaVex.Utilerias.Herramientas.Archivo2Timbre(fileName);
-            factura = Archivo2Comprobante(fileName);
+            ZensaVex.Factura.Cfdi.TimbreFiscalDigital timbre = ZensaVex.Utilerias.Herramientas.Archivo2Timbre(fileName);
+            Comprobante factura = Archivo2Comprobante(fileName);
             // Example: "C:\cfdi\a.xml" with UUID X gives "C:\cfdi\X.png"; a file without a stamp
             // fails here on a null timbre.
-            destino = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(fileName), timbre.UUID + ".png");
+            string destino = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(fileName), timbre.UUID + ".png");
             // total takes the fixed width of the fiscal QR code: ten integer digits and six
             // decimals, zero-padded.
-            CodigoQr = "re=" + factura.Emisor.rfc + "&rr=" + factura.Receptor.rfc + "&tt=" + string.Format("{0:0000000000.000000}", factura.total) + "&id=" + timbre.UUID;
-            ZensaVex.Utilerias.Herramientas.String2CBB(CodigoQr, destino);
+            string textoQr = "re=" + factura.Emisor.rfc + "&rr=" + factura.Receptor.rfc + "&tt=" + string.Format("{0:0000000000.000000}", factura.total) + "&id=" + timbre.UUID;
+            ZensaVex.Utilerias.Herramientas.String2CBB(textoQr, destino);
             // Returns the image path, not the QR text.
             return destino;
         }
 
         public string CCCD(string fileName)
         {
-            string CCCD = default(string);
-            CCCD = ZensaVex.Utilerias.Herramientas.CCCD(fileName);
-            return CCCD;
+            return ZensaVex.Utilerias.Herramientas.CCCD(fileName);
         }
 
         /// <summary>
@@ -102,17 +84,14 @@ namespace CalleTec
         /// </summary>
         public TimbreFiscalDigital Xml2Timbre(string fileName)
         {
-            TimbreFiscalDigital Xml2Timbre = default(TimbreFiscalDigital);
-            ZensaVex.Factura.Cfdi.TimbreFiscalDigital tmp = null;
-            Xml2Timbre = new TimbreFiscalDigital();
-            tmp = ZensaVex.Utilerias.Herramientas.Archivo2Timbre(fileName);
-            Xml2Timbre.FechaTimbrado = tmp.FechaTimbrado;
-            Xml2Timbre.noCertificadoSAT = tmp.noCertificadoSAT;
-            Xml2Timbre.selloCFD = tmp.selloCFD;
-            Xml2Timbre.UUID = tmp.UUID;
-            Xml2Timbre.selloSAT = tmp.selloSAT;
-            tmp = null;
-            return Xml2Timbre;
+            var timbre = new TimbreFiscalDigital();
+            ZensaVex.Factura.Cfdi.TimbreFiscalDigital tm = ZensaVex.Utilerias.Herramientas.Archivo2Timbre(fileName);
+            timbre.FechaTimbrado = tm.FechaTimbrado;
+            timbre.noCertificadoSAT = tm.noCertificadoSAT;
+            timbre.selloCFD = tm.selloCFD;
+            timbre.UUID = tm.UUID;
+            timbre.selloSAT = tm.selloSAT;
+            return timbre;
         }
 
         public void CFDI2Previo(string fileName, string pathLogo, string funciones)
@@ -122,9 +101,7 @@ namespace CalleTec
 
         public object CFDI2PDF(string fileName, string pathLogo, string funciones)
         {
-            object CFDI2PDF = default(object);
-            CFDI2PDF = ZensaVex.Utilerias.Herramientas.CFDI2PDF(fileName, pathLogo, funciones);
-            return CFDI2PDF;
+            return ZensaVex.Utilerias.Herramientas.CFDI2PDF(fileName, pathLogo, funciones);
         }
 
         public void CFDI2Print(string fileName, string pathLogo, string funciones)
