@@ -57,9 +57,9 @@ namespace ZensaVex.Utilerias
             }
             oComprobante.version = "3.0";
 
-            StreamWriter OStreamwriter = new StreamWriter(pathCfdi);
-            oSerializer.Serialize(OStreamwriter, oComprobante);
-            OStreamwriter.Close();
+            StreamWriter oStreamWriter = new StreamWriter(pathCfdi);
+            oSerializer.Serialize(oStreamWriter, oComprobante);
+            oStreamWriter.Close();
 
         }
 
